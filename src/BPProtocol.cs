@@ -265,6 +265,253 @@ namespace BPProtocol {
     kCoupon = 6,
   }
 
+  /// <summary>
+  /// The tag that travels with each payload and names its message class. Every request is
+  /// followed by its result, grouped by feature.
+  /// </summary>
+  public enum MessageType {
+    kInvalid = 0,
+    kRankingGlobalRequest = 1,
+    kRankingGlobalResult = 2,
+    kCharacterGachaBuyRequest = 3,
+    kCharacterGachaBuyResult = 4,
+    kCharacterCombineRequest = 5,
+    kCharacterCombineResult = 6,
+    kCharacterSellRequest = 7,
+    kCharacterSellResult = 8,
+    kCharacterLevelUpRequest = 9,
+    kCharacterLevelUpResult = 10,
+    kCharacterChangeRequest = 11,
+    kCharacterChangeResult = 12,
+    kCharacterSlotAddRequest = 13,
+    kCharacterSlotAddResult = 14,
+    kCharacterCollectionCompleteRequest = 15,
+    kCharacterCollectionCompleteResult = 16,
+    kPostDataRequest = 17,
+    kPostDataResult = 18,
+    kPostReceiveRequest = 19,
+    kPostReceiveResult = 20,
+    kDailyRewardRefreshRequest = 21,
+    kDailyRewardRefreshResult = 22,
+    kDailyRewardClaimRequest = 23,
+    kDailyRewardClaimResult = 24,
+    kItemBuyRequest = 25,
+    kItemBuyResult = 26,
+    kDecoBuyRequest = 27,
+    kDecoBuyResult = 28,
+    kDecoEquipRequest = 29,
+    kDecoEquipResult = 30,
+    kDecoInfoRequest = 31,
+    kDecoInfoResult = 32,
+    kMissionInfoRequest = 33,
+    kMissionInfoResult = 34,
+    kMissionRewardRequest = 35,
+    kMissionRewardResult = 36,
+    kAchievementRewardRequest = 37,
+    kAchievementRewardResult = 38,
+    kPlatformJoinRequest = 39,
+    kPlatformJoinResult = 40,
+    kPlatformLoadAccountRequest = 41,
+    kPlatformLoadAccountResult = 42,
+    kPlatformChangeRequest = 43,
+    kPlatformChangeResult = 44,
+    kPlatformSignOutRequest = 45,
+    kPlatformSignOutResult = 46,
+    kPlatformFriendInfoRequest = 47,
+    kPlatformFriendsInfoResult = 48,
+    kPlatformInviteRequest = 49,
+    kPlatformInviteResult = 50,
+    kPlatformSendLifeRequest = 51,
+    kPlatformSendLifeResult = 52,
+    kAttendanceRewardRequest = 53,
+    kAttendanceRewardResult = 54,
+    kIAPReadyRequest = 55,
+    kIAPReadyResult = 56,
+    kIAPValidationRequest = 57,
+    kIAPValidationResult = 58,
+    kCouponUseRequest = 59,
+    kCouponUseResult = 60,
+    kADRequest = 61,
+    kADResult = 62,
+  }
+
+  /// <summary>
+  /// Kind of ad watched. It decides the reward, as the RewardType of the same name.
+  /// </summary>
+  public enum ADType {
+    kInvalid = 0,
+    kGold = 1,
+    kCash = 2,
+    kLife = 3,
+  }
+
+  /// <summary>
+  /// Kind of character draw. The request's flags choose the payment and the count.
+  /// </summary>
+  public enum CharacterGachaType {
+    kInvalid = 0,
+    kNormal = 1,
+    kPremium = 2,
+  }
+
+  /// <summary>
+  /// Store a purchase is made in. Zero is the App Store here, not an unset value.
+  /// </summary>
+  public enum IAPPlatformType {
+    kAppStore = 0,
+    kGPA = 1,
+  }
+
+  /// <summary>
+  /// Login provider of a linked account.
+  /// </summary>
+  public enum PlatformType {
+    kInvalid = 0,
+    kFacebook = 1,
+    kKakao = 2,
+  }
+
+  #endregion
+
+  #region Classes
+  /// <summary>
+  /// One reward: its kind, the ID within that kind, and the amount.
+  /// </summary>
+  [ProtoContract]
+  public class RewardInfo {
+    [ProtoMember(1)]
+    public RewardType Type { get; set; }
+
+    [ProtoMember(2)]
+    public int ID { get; set; }
+
+    [ProtoMember(3)]
+    public int Amount { get; set; }
+  }
+
+  /// <summary>
+  /// What a claim granted.
+  /// </summary>
+  [ProtoContract]
+  public class RewardResultInfo {
+    [ProtoMember(1)]
+    public scg.List<RewardInfo> RewardList { get; set; }
+  }
+
+  /// <summary>
+  /// One mail and the reward it holds.
+  /// </summary>
+  [ProtoContract]
+  public class PostInfo {
+    [ProtoMember(1)]
+    public string PostID { get; set; }
+
+    [ProtoMember(2)]
+    public RewardInfo Reward { get; set; }
+  }
+
+  /// <summary>
+  /// One owned character, named by its UID.
+  /// </summary>
+  [ProtoContract]
+  public class CharacterInfo {
+    [ProtoMember(1)]
+    public string UID { get; set; }
+
+    [ProtoMember(2)]
+    public int CharacterID { get; set; }
+
+    [ProtoMember(3)]
+    public int Level { get; set; }
+  }
+
+  /// <summary>
+  /// One mission and its progress.
+  /// </summary>
+  [ProtoContract]
+  public class MissionInfo {
+    [ProtoMember(1)]
+    public int MissionID { get; set; }
+
+    [ProtoMember(2)]
+    public bool IsCompleted { get; set; }
+
+    [ProtoMember(3)]
+    public bool IsCleared { get; set; }
+  }
+
+  /// <summary>
+  /// One achievement.
+  /// </summary>
+  [ProtoContract]
+  public class AchievementInfo {
+    [ProtoMember(1)]
+    public int AchievementID { get; set; }
+  }
+
+  /// <summary>
+  /// One decoration placement.
+  /// </summary>
+  [ProtoContract]
+  public class DecoInfo {
+    [ProtoMember(1)]
+    public int DecoID { get; set; }
+
+    [ProtoMember(2)]
+    public int SlotIndex { get; set; }
+  }
+
+  /// <summary>
+  /// The linked platform account and its access token.
+  /// </summary>
+  [ProtoContract]
+  public class PlatformInfo {
+    [ProtoMember(1)]
+    public PlatformType Type { get; set; }
+
+    [ProtoMember(2)]
+    public string PlatformUID { get; set; }
+
+    [ProtoMember(3)]
+    public string AccessToken { get; set; }
+  }
+
+  /// <summary>
+  /// The credentials of a user account.
+  /// </summary>
+  [ProtoContract]
+  public class AuthenticationUserInfo {
+    [ProtoMember(1)]
+    public string ID { get; set; }
+
+    [ProtoMember(2)]
+    public string Password { get; set; }
+  }
+
+  /// <summary>
+  /// One friend, by user UID and platform UID.
+  /// </summary>
+  [ProtoContract]
+  public class FriendInfo {
+    [ProtoMember(1)]
+    public string UID { get; set; }
+
+    [ProtoMember(2)]
+    public string PlatformUID { get; set; }
+  }
+
+  /// <summary>
+  /// One user's ranking score.
+  /// </summary>
+  [ProtoContract]
+  public class ScoreInfo {
+    [ProtoMember(1)]
+    public string UID { get; set; }
+
+    [ProtoMember(2)]
+    public long Score { get; set; }
+  }
+
   #endregion
 
 }
