@@ -8,7 +8,7 @@ namespace BPProtocol
 	/// Asks for another user's decoration layout by that user's UID.
 	/// </summary>
 	[ProtoContract]
-    public class DecoInfoRequest : Utility.ProtoExtention<DecoEquipRequest>, IMessage
+    public class DecoInfoRequest : Utility.ProtoExtention<DecoInfoRequest>, IMessage
     {
         public MessageType MessageType
         {
@@ -27,7 +27,7 @@ namespace BPProtocol
 	/// Returns the decoration layout. It uses the same list shape as DecoEquipRequest.
 	/// </summary>
 	[ProtoContract]
-	public class DecoInfoResult : Utility.ProtoExtention<DecoEquipResult>, IMessage
+	public class DecoInfoResult : Utility.ProtoExtention<DecoInfoResult>, IMessage
 	{
 		public MessageType MessageType
 		{
