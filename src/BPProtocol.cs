@@ -116,7 +116,7 @@ namespace BPProtocol {
     kCharacterGenerateFailed = 4005,
     kPostReceiveInvalidData = 5001,
     kPostReceiveNotExists = 5002,
-    kPostReceiveExpired = 5002,
+    kPostReceiveExpired = 5003,
     kRewardInvalidType = 6001,
     kRewardInvalidID = 6002,
     kRewardInvalidAmount = 6003,

@@ -39,6 +39,12 @@ namespace BPProtocol.Tests
             Assert.Null(MessageFactory.CreateMessage(MessageType.kInvalid, new CouponUseRequest { CouponKey = "KEY" }.Serialize()));
         }
 
+        [Fact]
+        public void EveryErrorCodeHasItsOwnNumber()
+        {
+            Assert.Equal(Enum.GetNames<RequestErrorType>().Length, Enum.GetValues<RequestErrorType>().Distinct().Count());
+        }
+
         // A value that encodes to at least one byte.
         private static object sampleOf(Type type)
         {
