@@ -37,7 +37,7 @@ namespace BPProtocol
 
         static MessageFactory()
         {
-            initializeDecorderTable();
+            initializeDecoderTable();
 
             registerDecoder<ADRequest>();
             registerDecoder<ADResult>();
@@ -107,7 +107,7 @@ namespace BPProtocol
         /// Replaces the table with a fresh empty one, which discards every decoder registered
         /// before.
         /// </summary>
-        private static void initializeDecorderTable()
+        private static void initializeDecoderTable()
         {
             ms_decoderTable =  new Dictionary<MessageType, MessageDecoderDelegate>();
         }
